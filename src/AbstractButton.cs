@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public abstract class AbstractButton : MonoBehaviour
+{
+	public abstract void OnBtnClick ();
+}

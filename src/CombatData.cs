@@ -1,0 +1,6 @@
+public class CombatData
+{
+	public float Distance;
+	public float Angle;
+	public bool CanAttack;
+}
