@@ -25,9 +25,9 @@ public class RpgUtils
         Collider collider = o.GetComponent<Collider>();
         // Half the collider's world-space height raises the label from the pivot to the top when
         // the pivot sits at the collider's centre; a 2-unit-tall collider lifts it by 1.
-        float num = collider.bounds.size.y / 2f;
+        float halfHeight = collider.bounds.size.y / 2f;
         Vector3 position = o.transform.position;
-        position.y += num;
+        position.y += halfHeight;
         GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(prefab);
         gameObject.transform.position = position;
         TextMesh componentInChildren = gameObject.GetComponentInChildren<TextMesh>();
