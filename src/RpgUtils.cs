@@ -28,10 +28,9 @@ public class RpgUtils
         float halfHeight = collider.bounds.size.y / 2f;
         Vector3 position = o.transform.position;
         position.y += halfHeight;
-        GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(prefab);
-        gameObject.transform.position = position;
-        TextMesh componentInChildren = gameObject.GetComponentInChildren<TextMesh>();
-        componentInChildren.text = textVal;
+        GameObject label = UnityEngine.Object.Instantiate(prefab);
+        label.transform.position = position;
+        label.GetComponentInChildren<TextMesh>().text = textVal;
     }
 
     public static float DistanceToPlayer(GameObject o)
