@@ -16,7 +16,7 @@ public class RpgUtils
             text += "Crit! ";
         }
         text += "-" + damage;
-        RpgUtils.SpawnLabelOverObject(o, prefab, text);
+        SpawnLabelOverObject(o, prefab, text);
     }
 
     public static void SpawnLabelOverObject(GameObject o, GameObject prefab, string textVal)
